@@ -1,0 +1,27 @@
+using System.Drawing;
+using Xunit;
+
+public class Tests
+{
+    [Fact]
+    public void DefaultIsANewNoSlot()
+    {
+        SlotInfo slot = SlotInfo.Default;
+        Assert.Equal(-1, slot.Index);
+        Assert.Equal(SlotKind.Unknown, slot.Type);
+        Assert.NotSame(slot, SlotInfo.Default);
+    }
+
+    [Fact]
+    public void FrameIsTheCallersBitmap()
+    {
+        Bitmap frame = new Bitmap(2, 1);
+        Assert.Same(frame, new FrameEventArgs(frame).Frame);
+    }
+
+    [Fact]
+    public void DescriptionIsHandedBack()
+    {
+        Assert.Equal("cam 1", new DescriptionEventArgs("cam 1").Description);
+    }
+}
