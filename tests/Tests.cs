@@ -6,10 +6,9 @@ public class Tests
     [Fact]
     public void DefaultIsANewNoSlot()
     {
-        SlotInfo slot = SlotInfo.Default;
-        Assert.Equal(-1, slot.Index);
-        Assert.Equal(SlotKind.Unknown, slot.Type);
-        Assert.NotSame(slot, SlotInfo.Default);
+        Assert.Equal(-1, SlotInfo.Default.Index);
+        Assert.Equal(SlotKind.Unknown, SlotInfo.Default.Type);
+        Assert.NotSame(SlotInfo.Default, SlotInfo.Default);
     }
 
     [Fact]
